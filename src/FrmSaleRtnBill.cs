@@ -18,8 +18,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
         private Infoking.Common.Windows.Control.IKPanel ikPanel2;
         private Infoking.Common.Windows.Control.IKLabel ikLabel2;
-        private Infoking.Common.Windows.Control.IKLabel lbBank;
-        private Infoking.Common.Windows.Control.IKLabel lbShortName;
+        private Infoking.Common.Windows.Control.IKLabel lbPrincipal;
+        private Infoking.Common.Windows.Control.IKLabel lbDate;
         private Infoking.Common.Windows.Control.IKLabel lbNo;
         private Infoking.Common.Windows.Control.IKTextBox txtCustomerShortName;
         private Infoking.Common.Windows.Control.IKLabel ikLabel1;
@@ -30,9 +30,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.Common.Windows.Control.IKLabel ikLabel8;
         private Infoking.Common.Windows.Control.IKLabel ikLabel9;
         private Infoking.Common.Windows.Control.IKTextBox txtAudi;
-        private Infoking.Common.Windows.Control.IKLabel lbSendAddr;
+        private Infoking.Common.Windows.Control.IKLabel lbComment;
         private Infoking.Common.Windows.Control.IKGroupBox ikGroupBox1;
-        private Infoking.Common.Windows.Control.IKLabel lbPayLimit;
+        private Infoking.Common.Windows.Control.IKLabel lbSum;
         /// <summary>
         /// Column order comes from the GridColumnStyles list in the table style. Sorting is off so
         /// row order stays as entered.
@@ -157,7 +157,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtMoneySum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.ikLabel4 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtSum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
-            this.lbPayLimit = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbSum = new Infoking.Common.Windows.Control.IKLabel();
             this.dgProduct = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
             this.ikDataGridTableStyle1 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
             this.ikDataGridTextBoxColumn12 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
@@ -174,7 +174,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikDataGridTextBoxColumn11 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
             this.txtNum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.ikLabel11 = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbSendAddr = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbComment = new Infoking.Common.Windows.Control.IKLabel();
             this.txtMaker = new Infoking.Common.Windows.Control.IKTextBox();
             this.ikLabel8 = new Infoking.Common.Windows.Control.IKLabel();
             this.ikLabel9 = new Infoking.Common.Windows.Control.IKLabel();
@@ -183,8 +183,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.cbReason = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.ckPrevBill = new Infoking.Common.Windows.Control.IKCheckBox();
             this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbBank = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbPrincipal = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbDate = new Infoking.Common.Windows.Control.IKLabel();
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.txtCustomerShortName = new Infoking.Common.Windows.Control.IKTextBox();
             this.dtpDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
@@ -235,7 +235,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.Controls.Add(this.cbTaxCurrency);
             this.ikPanel2.Controls.Add(this.ikLabel7);
             this.ikPanel2.Controls.Add(this.ikGroupBox1);
-            this.ikPanel2.Controls.Add(this.lbSendAddr);
+            this.ikPanel2.Controls.Add(this.lbComment);
             this.ikPanel2.Controls.Add(this.txtMaker);
             this.ikPanel2.Controls.Add(this.ikLabel8);
             this.ikPanel2.Controls.Add(this.ikLabel9);
@@ -244,8 +244,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.Controls.Add(this.cbReason);
             this.ikPanel2.Controls.Add(this.ckPrevBill);
             this.ikPanel2.Controls.Add(this.ikLabel2);
-            this.ikPanel2.Controls.Add(this.lbBank);
-            this.ikPanel2.Controls.Add(this.lbShortName);
+            this.ikPanel2.Controls.Add(this.lbPrincipal);
+            this.ikPanel2.Controls.Add(this.lbDate);
             this.ikPanel2.Controls.Add(this.lbNo);
             this.ikPanel2.Controls.Add(this.txtCustomerShortName);
             this.ikPanel2.Controls.Add(this.dtpDate);
@@ -419,7 +419,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGroupBox1.Controls.Add(this.txtMoneySum);
             this.ikGroupBox1.Controls.Add(this.ikLabel4);
             this.ikGroupBox1.Controls.Add(this.txtSum);
-            this.ikGroupBox1.Controls.Add(this.lbPayLimit);
+            this.ikGroupBox1.Controls.Add(this.lbSum);
             this.ikGroupBox1.Controls.Add(this.dgProduct);
             this.ikGroupBox1.Controls.Add(this.txtNum);
             this.ikGroupBox1.Controls.Add(this.ikLabel11);
@@ -502,16 +502,16 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtSum.Text = "0.00";
             this.txtSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // lbPayLimit
+            // lbSum
             // 
-            this.lbPayLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lbPayLimit.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbPayLimit.Location = new System.Drawing.Point(12, 164);
-            this.lbPayLimit.Name = "lbPayLimit";
-            this.lbPayLimit.Size = new System.Drawing.Size(84, 16);
-            this.lbPayLimit.TabIndex = 3;
-            this.lbPayLimit.Text = "金额总计：";
-            this.lbPayLimit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbSum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lbSum.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbSum.Location = new System.Drawing.Point(12, 164);
+            this.lbSum.Name = "lbSum";
+            this.lbSum.Size = new System.Drawing.Size(84, 16);
+            this.lbSum.TabIndex = 3;
+            this.lbSum.Text = "金额总计：";
+            this.lbSum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // dgProduct
             // 
@@ -683,15 +683,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel11.Text = "数量合计：";
             this.ikLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbSendAddr
+            // lbComment
             // 
-            this.lbSendAddr.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbSendAddr.Location = new System.Drawing.Point(4, 132);
-            this.lbSendAddr.Name = "lbSendAddr";
-            this.lbSendAddr.Size = new System.Drawing.Size(96, 16);
-            this.lbSendAddr.TabIndex = 18;
-            this.lbSendAddr.Text = "备\u3000注：";
-            this.lbSendAddr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbComment.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbComment.Location = new System.Drawing.Point(4, 132);
+            this.lbComment.Name = "lbComment";
+            this.lbComment.Size = new System.Drawing.Size(96, 16);
+            this.lbComment.TabIndex = 18;
+            this.lbComment.Text = "备\u3000注：";
+            this.lbComment.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtMaker
             // 
@@ -775,25 +775,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel2.Text = "入库仓库：";
             this.ikLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbBank
+            // lbPrincipal
             // 
-            this.lbBank.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbBank.Location = new System.Drawing.Point(460, 40);
-            this.lbBank.Name = "lbBank";
-            this.lbBank.Size = new System.Drawing.Size(80, 16);
-            this.lbBank.TabIndex = 8;
-            this.lbBank.Text = "业务负责：";
-            this.lbBank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbPrincipal.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbPrincipal.Location = new System.Drawing.Point(460, 40);
+            this.lbPrincipal.Name = "lbPrincipal";
+            this.lbPrincipal.Size = new System.Drawing.Size(80, 16);
+            this.lbPrincipal.TabIndex = 8;
+            this.lbPrincipal.Text = "业务负责：";
+            this.lbPrincipal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbShortName
+            // lbDate
             // 
-            this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbShortName.Location = new System.Drawing.Point(4, 8);
-            this.lbShortName.Name = "lbShortName";
-            this.lbShortName.Size = new System.Drawing.Size(96, 16);
-            this.lbShortName.TabIndex = 0;
-            this.lbShortName.Text = "制单日期：";
-            this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbDate.Location = new System.Drawing.Point(4, 8);
+            this.lbDate.Name = "lbDate";
+            this.lbDate.Size = new System.Drawing.Size(96, 16);
+            this.lbDate.TabIndex = 0;
+            this.lbDate.Text = "制单日期：";
+            this.lbDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbNo
             // 

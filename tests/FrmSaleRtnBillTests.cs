@@ -34,7 +34,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 			{
 				form.Show();
 				System.Windows.Forms.Label banner = Find<System.Windows.Forms.Label>(form, "ikGradualLabel1");
-				System.Windows.Forms.Label caption = Find<System.Windows.Forms.Label>(form, "lbShortName");
+				System.Windows.Forms.Label caption = Find<System.Windows.Forms.Label>(form, "lbDate");
 				using (System.Drawing.Bitmap bannerImage = new System.Drawing.Bitmap(banner.Width, banner.Height))
 				using (System.Drawing.Bitmap captionImage = new System.Drawing.Bitmap(caption.Width, caption.Height))
 				{
