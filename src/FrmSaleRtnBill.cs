@@ -1,8 +1,8 @@
-using System ;
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infoking.Common.Windows.Control;
-using Infoking.BizPeri.Windows.Control ;
+using Infoking.BizPeri.Windows.Control;
 
 namespace EvtaDor.BizPeri.Client.WinUI
 {
